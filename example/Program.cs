@@ -1,6 +1,5 @@
 using UnityEngine;
 
-// Plays the engine: 3 seconds at 60 fps
 var rotator = new Rotator();
 var shaker = new Shaker();
 for (int frame = 1; frame <= 180; frame++) {
